@@ -6,5 +6,5 @@ namespace BRINOVIK.SolutionTemplate.Contracts.Forecasts
     /// Positional parameters become properties named exactly forecastDateTime and celsius,
     /// lowercase.
     /// </summary>
-    public record CreateForecastRequest(DateTime forecastDateTime, decimal celsius );
+    public record CreateForecastRequest(DateTime forecastDateTime, decimal celsius);
 }
